@@ -1,0 +1,27 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace StickMan
+{
+    /// <summary>
+    /// Origin (150, 50) is half of the 300 X spacing used between blocks in createLevel30.
+    /// moveDirection is plain text, so "Right" only matches that exact spelling.
+    /// </summary>
+    public class LargeBlock
+    {
+        public Vector2 position;
+        public int minPos;
+        public int maxPos;
+        public int leftPos;
+        public int rightPos;
+        public Vector2 origin = new Vector2(150, 50);
+        public float rotation = 0;
+        public float scale = 1f;
+        public Color color = Color.White;
+        public int decendSpeed = 2;
+        public int ascendSpeed = 1;
+        public int type = 1;
+        public int moveSpeed = 3;
+        public string moveDirection = "Right";
+    }
+}
