@@ -643,5 +643,44 @@ namespace StickMan {
         }
 
 
+        public void createLevel15() {
+            // A plain floor of large blocks at Y 500 from X -400 to 1700: the players spawn at the
+            // left end and the door stands at the right end.
+            player1.spawnPosition = new Vector2(-350, 400);
+            player2.spawnPosition.Y = player1.spawnPosition.Y;
+            player2.spawnPosition.X = player1.spawnPosition.X - 25;
+            player3.spawnPosition.Y = player1.spawnPosition.Y;
+            player3.spawnPosition.X = player1.spawnPosition.X + 25;
+            player4.spawnPosition.Y = player1.spawnPosition.Y;
+            player4.spawnPosition.X = player1.spawnPosition.X - 50;
+            door.position = new Vector2(1500, 400);
+
+            for (int x = -400; x <= 1700; x += 300) {
+                largeBlock = new LargeBlock();
+                largeBlock.position = new Vector2(x, 500);
+                largeBlock.color = Color.Gold;
+                myLargeBlockList.Add(largeBlock);
+            }
+        }
+
+        public void createLevel16() {
+            // The same floor as level 15, walked the other way: spawn at the right end, door at
+            // the left end.
+            player1.spawnPosition = new Vector2(1600, 400);
+            player2.spawnPosition.Y = player1.spawnPosition.Y;
+            player2.spawnPosition.X = player1.spawnPosition.X - 25;
+            player3.spawnPosition.Y = player1.spawnPosition.Y;
+            player3.spawnPosition.X = player1.spawnPosition.X + 25;
+            player4.spawnPosition.Y = player1.spawnPosition.Y;
+            player4.spawnPosition.X = player1.spawnPosition.X - 50;
+            door.position = new Vector2(-300, 400);
+
+            for (int x = -400; x <= 1700; x += 300) {
+                largeBlock = new LargeBlock();
+                largeBlock.position = new Vector2(x, 500);
+                largeBlock.color = Color.Plum;
+                myLargeBlockList.Add(largeBlock);
+            }
+        }
     }
 }

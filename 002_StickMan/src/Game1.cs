@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Xna.Framework;
@@ -13,6 +14,483 @@ namespace StickMan
 {
     public partial class Game1 : Microsoft.Xna.Framework.Game
     {
+        GraphicsDeviceManager graphics;
+        SpriteBatch spriteBatch;
+        SpriteFont font;
+        Texture2D blockTexture, largeBlockTexture, electroBlockTexture, doorTexture, spikesTexture, floorSpikesTexture;
+        Texture2D impactTexture, planetTexture, cloudTexture, runTexture, jumpTexture, fallTexture, cartWheelTexture;
+        Song song;
+        KeyboardState oldKeys;
+        GamePadState oldPad;
+
+        public Camera2D camera;
+        public Player player1, player2, player3, player4;
+        public Door door;
+        public Block block;
+        public LargeBlock largeBlock;
+        public ElectroBlock electroBlock;
+        public Spikes spikes;
+        public FloorSpikes floorSpikes;
+        public Impact impact;
+        public Cloud cloud;
+        public Planet planet;
+
+        public List<Block> myBlockList = new List<Block>(), myBlockDeleteList = new List<Block>();
+        public List<LargeBlock> myLargeBlockList = new List<LargeBlock>(), myLargeBlockDeleteList = new List<LargeBlock>();
+        public List<ElectroBlock> myElectroBlockList = new List<ElectroBlock>(), myElectroBlockDeleteList = new List<ElectroBlock>();
+        public List<Spikes> mySpikesList = new List<Spikes>(), mySpikesDeleteList = new List<Spikes>();
+        public List<FloorSpikes> myFloorSpikesList = new List<FloorSpikes>(), myFloorSpikesDeleteList = new List<FloorSpikes>();
+        public List<Impact> myImpactList = new List<Impact>(), myImpactDeleteList = new List<Impact>();
+        public List<Cloud> myCloudList = new List<Cloud>(), myCloudDeleteList = new List<Cloud>();
+        public List<Planet> myPlanetList = new List<Planet>(), myPlanetDeleteList = new List<Planet>();
+
+        public int level;
+        public int players = 1;
+        public int player1win, player2win, player3win, player4win;
+        public int numberOfElectroBlocks, currentElectroBlock, electroBlockTimer, electroBlockThreshold;
+        public Random randomizer;
+        public SoundEffect[] FXpain = new SoundEffect[4];
+        public SoundEffect FXpowerUp;
+        public Color curtainColor = Color.Transparent;
+        public VideoPlayer videoPlayer;
+        public string GameState;
+        public PlayerIndex ControllingPlayer1, ControllingPlayer2, ControllingPlayer3, ControllingPlayer4;
+
+        // A player collides as a box 50 wide and 90 tall around its position. A jump lifts the feet
+        // about 277, a type 3 block throws about 931, and below Y 1500 lies nothing but death.
+        const float halfWidth = 25, halfHeight = 45, gravity = 0.75f, jumpStrength = 20, throwStrength = 37;
+        const float levelBottom = 1500;
+        // Every player animation strip holds this many 252 x 212 frames.
+        const int frames = 8;
+
+        public Game1()
+        {
+            graphics = new GraphicsDeviceManager(this);
+            Content.RootDirectory = "Content";
+        }
+
+        protected override void Initialize()
+        {
+            player1 = new Player();
+            player2 = new Player();
+            player3 = new Player();
+            player4 = new Player();
+            door = new Door();
+            randomizer = new Random();
+            ControllingPlayer1 = PlayerIndex.One;
+            ControllingPlayer2 = PlayerIndex.Two;
+            ControllingPlayer3 = PlayerIndex.Three;
+            ControllingPlayer4 = PlayerIndex.Four;
+            electroBlockThreshold = 60;
+            camera = new Camera2D(this, false);
+            Components.Add(camera);
+            GameState = "Titlescreen";
+            base.Initialize();
+            camera.Scale = 0.5f;
+        }
+
+        protected override void LoadContent()
+        {
+            spriteBatch = new SpriteBatch(GraphicsDevice);
+            font = Content.Load<SpriteFont>("Font");
+            blockTexture = Content.Load<Texture2D>("Block");
+            largeBlockTexture = Content.Load<Texture2D>("LargeBlock");
+            electroBlockTexture = Content.Load<Texture2D>("ElectroBlock");
+            doorTexture = Content.Load<Texture2D>("Door");
+            spikesTexture = Content.Load<Texture2D>("Spikes");
+            floorSpikesTexture = Content.Load<Texture2D>("FloorSpikes");
+            impactTexture = Content.Load<Texture2D>("Impact");
+            planetTexture = Content.Load<Texture2D>("Planet");
+            cloudTexture = Content.Load<Texture2D>("Cloud");
+            runTexture = Content.Load<Texture2D>("PlayerRun");
+            jumpTexture = Content.Load<Texture2D>("PlayerJump");
+            fallTexture = Content.Load<Texture2D>("PlayerFall");
+            cartWheelTexture = Content.Load<Texture2D>("PlayerCartwheel");
+            for (int i = 0; i < FXpain.Length; i++) FXpain[i] = Content.Load<SoundEffect>("Pain" + i);
+            FXpowerUp = Content.Load<SoundEffect>("PowerUp");
+            song = Content.Load<Song>("Song");
+
+            createPlanets(20);
+            videoPlayer = new VideoPlayer();
+            videoPlayer.Play();
+        }
+
+        protected override void Update(GameTime gameTime)
+        {
+            GamePadState pad = GamePad.GetState(ControllingPlayer1);
+            KeyboardState keys = Keyboard.GetState();
+            if (pad.Buttons.Back == ButtonState.Pressed || keys.IsKeyDown(Keys.Escape)) Exit();
+
+            if (GameState == "Titlescreen") updateTitle(pad, keys);
+            else if (GameState == "Game") updateGame(pad, keys);
+            else updateEndScreen(pad, keys);
+
+            oldKeys = keys;
+            oldPad = pad;
+            base.Update(gameTime);
+        }
+
+        bool pressed(GamePadState pad, KeyboardState keys, Buttons button, Keys key)
+        {
+            return (pad.IsButtonDown(button) && oldPad.IsButtonUp(button)) || (keys.IsKeyDown(key) && oldKeys.IsKeyUp(key));
+        }
+
+        Player[] playingPlayers()
+        {
+            return new[] { player1, player2, player3, player4 }.Take(players).ToArray();
+        }
+
+        /// <summary>
+        /// Left and right pick 1 to 4 players; confirming starts a game at level 1.
+        /// </summary>
+        public void updateTitle(GamePadState pad, KeyboardState keys)
+        {
+            if (pressed(pad, keys, Buttons.DPadLeft, Keys.Left) && players > 1) players--;
+            if (pressed(pad, keys, Buttons.DPadRight, Keys.Right) && players < 4) players++;
+            if (pressed(pad, keys, Buttons.Start, Keys.Enter))
+            {
+                player1win = player2win = player3win = player4win = 0;
+                level = 1;
+                clearLists();
+                createLevel1();
+                player1.isAlive = player2.isAlive = player3.isAlive = player4.isAlive = false;
+                foreach (Player item in playingPlayers()) respawn(item);
+                curtainColor.A = 255;
+                MediaPlayer.IsRepeating = true;
+                MediaPlayer.Play(song);
+                videoPlayer.Pause();
+                GameState = "Game";
+            }
+        }
+
+        /// <summary>
+        /// The trial and end screens wait for a confirm, then return to the title.
+        /// </summary>
+        public void updateEndScreen(GamePadState pad, KeyboardState keys)
+        {
+            if (pressed(pad, keys, Buttons.Start, Keys.Enter)) GameState = "Titlescreen";
+        }
+
+        /// <summary>
+        /// One update of a level. pad and keys drive player 1; the other playing players read
+        /// their own pads.
+        /// </summary>
+        public void updateGame(GamePadState pad, KeyboardState keys)
+        {
+            updatePlayer(player1, pad, keys);
+            if (players > 1) updatePlayer(player2, GamePad.GetState(ControllingPlayer2), new KeyboardState());
+            if (players > 2) updatePlayer(player3, GamePad.GetState(ControllingPlayer3), new KeyboardState());
+            if (players > 3) updatePlayer(player4, GamePad.GetState(ControllingPlayer4), new KeyboardState());
+            updateBlocks();
+            updateElectroBlocks();
+            updateSpikes();
+            updateDoors();
+            updateImpact();
+            updateClouds();
+            updatePlanets();
+            vibrate();
+
+            // The curtain lifts over about a second; once it is clear, the players a door left
+            // dead stand at the new level's spawn points.
+            if (curtainColor.A > 0)
+            {
+                curtainColor.A = (byte)Math.Max(curtainColor.A - 4, 0);
+                if (curtainColor.A == 0)
+                    foreach (Player item in playingPlayers())
+                        if (!item.isAlive) respawn(item);
+            }
+
+            // The camera eases toward the middle of the living players, zooming out to keep them
+            // all in view.
+            Player[] living = playingPlayers().Where(item => item.isAlive).ToArray();
+            if (living.Length == 0) return;
+            float left = living.Min(item => item.position.X), right = living.Max(item => item.position.X);
+            float top = living.Min(item => item.position.Y), bottom = living.Max(item => item.position.Y);
+            Viewport view = GraphicsDevice.Viewport;
+            camera.Scale = Math.Min(0.5f, Math.Min(view.Width / (right - left + 800), view.Height / (bottom - top + 600)));
+            Vector2 target = new Vector2(left + right, top + bottom) / -2 * camera.Scale;
+            camera.Position += (target - camera.Position) * camera.Speed / 20;
+        }
+
+        /// <summary>
+        /// Moves one playing player by its pad and keyboard: running, jumping, falling, landing
+        /// on and bumping into blocks, and death on a live electro block or below the level. A
+        /// dead player touches nothing and falls until it stands again below the level.
+        /// </summary>
+        public void updatePlayer(Player player, GamePadState pad, KeyboardState keys)
+        {
+            if (!player.isAlive)
+            {
+                if (!player.grounded)
+                {
+                    player.fallSpeed += gravity;
+                    player.position.Y += player.fallSpeed;
+                }
+                if (player.position.Y > levelBottom) respawn(player);
+                return;
+            }
+
+            float move = 0;
+            if (keys.IsKeyDown(Keys.Left) || pad.IsButtonDown(Buttons.DPadLeft) || pad.ThumbSticks.Left.X < -0.5f)
+            {
+                move = -player.characterSpeed;
+                player.direction = "Left";
+            }
+            if (keys.IsKeyDown(Keys.Right) || pad.IsButtonDown(Buttons.DPadRight) || pad.ThumbSticks.Left.X > 0.5f)
+            {
+                move = player.characterSpeed;
+                player.direction = "Right";
+            }
+
+            // A block met from the side stops the player at its edge.
+            player.position.X += move;
+            foreach (var solid in solids())
+                if (overlaps(player, solid.position, solid.origin, 0) && Math.Abs(player.position.X - move - solid.position.X) >= halfWidth + solid.origin.X)
+                    player.position.X = solid.position.X + (move > 0 ? -1 : 1) * (solid.origin.X + halfWidth);
+
+            if (player.grounded && !solids().Any(solid => standsOn(player, solid.position, solid.origin)))
+            {
+                player.grounded = false;
+                player.action = "Jump";
+                player.jumpDirection = "Down";
+                player.fallSpeed = 0;
+            }
+            if (player.grounded && (keys.IsKeyDown(Keys.Space) || keys.IsKeyDown(Keys.Up) || pad.IsButtonDown(Buttons.A)))
+                launch(player, jumpStrength);
+
+            if (!player.grounded)
+            {
+                bool rising = player.jumpDirection == "Up";
+                if (rising)
+                {
+                    player.position.Y -= player.jumpSpeed;
+                    player.jumpSpeed -= gravity;
+                    if (player.jumpSpeed <= 0)
+                    {
+                        player.jumpDirection = "Down";
+                        player.fallSpeed = 0;
+                    }
+                }
+                else
+                {
+                    player.fallSpeed += gravity;
+                    player.position.Y += player.fallSpeed;
+                }
+
+                // Rising, the head stops under a block; falling, the feet land on its top.
+                foreach (var solid in solids())
+                    if (overlaps(player, solid.position, solid.origin, 0))
+                    {
+                        if (rising)
+                        {
+                            player.position.Y = solid.position.Y + solid.origin.Y + halfHeight;
+                            player.jumpDirection = "Down";
+                            player.fallSpeed = 0;
+                        }
+                        else
+                        {
+                            player.position.Y = solid.position.Y - solid.origin.Y - halfHeight;
+                            player.grounded = true;
+                            player.action = "Run";
+                            player.cartWheel = false;
+                            if (solid.type == 3)
+                            {
+                                launch(player, throwStrength);
+                                player.cartWheel = true;
+                            }
+                        }
+                    }
+            }
+
+            if (player.position.Y > levelBottom) killPlayer(player);
+            foreach (ElectroBlock item in myElectroBlockList)
+                if (player.isAlive && item.isActive && overlaps(player, item.position, item.origin, 1))
+                {
+                    killPlayer(player);
+                    player.vibeTime = 30;
+                    player.vibeLeft = 1;
+                    player.vibeRight = 1;
+                }
+
+            if (player.cartWheel) animate(ref player.cartFrame, ref player.cartTimer, player.cartSpeed);
+            if (player.action == "Run" && move != 0) animate(ref player.frameRun, ref player.runTimer, player.runSpeed);
+            if (player.action == "Run" && move == 0) player.frameRun = 0;
+            if (player.action == "Jump" && player.jumpDirection == "Up") animate(ref player.frameJump, ref player.jumpTimer, player.jumpframeSpeed);
+            if (player.action == "Jump" && player.jumpDirection == "Down") animate(ref player.frameFall, ref player.fallTimer, player.jumpframeSpeed);
+        }
+
+        void animate(ref int frame, ref int timer, int speed)
+        {
+            if (++timer <= speed) return;
+            timer = 0;
+            frame = (frame + 1) % frames;
+        }
+
+        void launch(Player player, float speed)
+        {
+            player.grounded = false;
+            player.action = "Jump";
+            player.jumpDirection = "Up";
+            player.jumpSpeed = speed;
+            player.frameJump = 0;
+        }
+
+        void respawn(Player player)
+        {
+            player.position = player.spawnPosition;
+            player.isAlive = true;
+            player.grounded = false;
+            player.fallSpeed = 0;
+            player.action = "Jump";
+            player.jumpDirection = "Down";
+            player.cartWheel = false;
+        }
+
+        /// <summary>
+        /// A death as on spikes: one off the player's win tally when above zero, an impact where
+        /// it happened and a pain sound.
+        /// </summary>
+        void killPlayer(Player player)
+        {
+            if (player == player1 && player1win > 0) player1win--;
+            if (player == player2 && player2win > 0) player2win--;
+            if (player == player3 && player3win > 0) player3win--;
+            if (player == player4 && player4win > 0) player4win--;
+
+            impact = new Impact();
+            impact.position = player.position;
+            myImpactList.Add(impact);
+            FXpain[randomizer.Next(1, 4)].Play();
+
+            player.isAlive = false;
+            player.grounded = false;
+        }
+
+        /// <summary>
+        /// Everything a player stands on or bumps into; electro blocks count as type 1.
+        /// </summary>
+        IEnumerable<(Vector2 position, Vector2 origin, int type)> solids()
+        {
+            foreach (Block item in myBlockList) yield return (item.position, item.origin, item.type);
+            foreach (LargeBlock item in myLargeBlockList) yield return (item.position, item.origin, item.type);
+            foreach (ElectroBlock item in myElectroBlockList) yield return (item.position, item.origin, 1);
+        }
+
+        bool overlaps(Player player, Vector2 position, Vector2 origin, float margin)
+        {
+            return Math.Abs(player.position.X - position.X) < halfWidth + origin.X + margin
+                && Math.Abs(player.position.Y - position.Y) < halfHeight + origin.Y + margin;
+        }
+
+        bool standsOn(Player player, Vector2 position, Vector2 origin)
+        {
+            return Math.Abs(player.position.X - position.X) < halfWidth + origin.X
+                && Math.Abs(player.position.Y + halfHeight - (position.Y - origin.Y)) < 0.5f;
+        }
+
+        /// <summary>
+        /// Type 2 blocks sink while a player stands on them and rise back when free; type 5
+        /// blocks slide between leftPos and rightPos. Both carry the players standing on them.
+        /// </summary>
+        public void updateBlocks()
+        {
+            foreach (Block item in myBlockList)
+                moveBlock(ref item.position, item.origin, item.type, item.minPos, item.maxPos, item.decendSpeed, item.ascendSpeed,
+                    item.leftPos, item.rightPos, item.moveSpeed, ref item.moveDirection);
+            foreach (LargeBlock item in myLargeBlockList)
+                moveBlock(ref item.position, item.origin, item.type, item.minPos, item.maxPos, item.decendSpeed, item.ascendSpeed,
+                    item.leftPos, item.rightPos, item.moveSpeed, ref item.moveDirection);
+        }
+
+        void moveBlock(ref Vector2 position, Vector2 origin, int type, int minPos, int maxPos, int decendSpeed, int ascendSpeed,
+            int leftPos, int rightPos, int moveSpeed, ref string moveDirection)
+        {
+            Vector2 start = position;
+            Player[] riders = playingPlayers().Where(item => item.isAlive && item.grounded && standsOn(item, start, origin)).ToArray();
+
+            if (type == 2 && riders.Length > 0) position.Y = Math.Min(position.Y + decendSpeed, maxPos);
+            if (type == 2 && riders.Length == 0) position.Y = Math.Max(position.Y - ascendSpeed, minPos);
+            if (type == 5)
+            {
+                position.X += moveDirection == "Right" ? moveSpeed : -moveSpeed;
+                if (position.X >= rightPos) moveDirection = "Left";
+                if (position.X <= leftPos) moveDirection = "Right";
+            }
+
+            foreach (Player item in riders) item.position += position - start;
+        }
+
+        protected override void Draw(GameTime gameTime)
+        {
+            GraphicsDevice.Clear(Color.CornflowerBlue);
+
+            if (GameState == "Game")
+            {
+                spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.NonPremultiplied, null, null, null, null, camera.Transform);
+                foreach (Planet item in myPlanetList) spriteBatch.Draw(planetTexture, item.position, null, item.color, item.rotation, item.origin, item.scale, SpriteEffects.None, 0);
+                foreach (Cloud item in myCloudList) spriteBatch.Draw(cloudTexture, item.position, null, item.color, item.rotation, item.origin, item.scale, SpriteEffects.None, 0);
+                foreach (Block item in myBlockList) spriteBatch.Draw(blockTexture, item.position, null, item.color, item.rotation, item.origin, item.scale, SpriteEffects.None, 0);
+                foreach (LargeBlock item in myLargeBlockList) spriteBatch.Draw(largeBlockTexture, item.position, null, item.color, item.rotation, item.origin, item.scale, SpriteEffects.None, 0);
+                foreach (ElectroBlock item in myElectroBlockList) spriteBatch.Draw(electroBlockTexture, item.position, null, item.color, item.rotation, item.origin, item.scale, SpriteEffects.None, 0);
+                foreach (Spikes item in mySpikesList) spriteBatch.Draw(spikesTexture, item.position, null, item.color, item.rotation, item.origin, item.scale, SpriteEffects.None, 0);
+                foreach (FloorSpikes item in myFloorSpikesList) spriteBatch.Draw(floorSpikesTexture, item.position, null, item.color, item.rotation, item.origin, item.scale, SpriteEffects.None, 0);
+                spriteBatch.Draw(doorTexture, door.position, null, door.color, door.rotation, door.origin, door.scale, SpriteEffects.None, 0);
+                foreach (Player item in playingPlayers().Where(item => item.isAlive))
+                {
+                    Texture2D strip = runTexture;
+                    int frame = item.frameRun;
+                    if (item.action == "Jump" && item.jumpDirection == "Up") { strip = jumpTexture; frame = item.frameJump; }
+                    if (item.action == "Jump" && item.jumpDirection == "Down") { strip = fallTexture; frame = item.frameFall; }
+                    if (item.cartWheel) { strip = cartWheelTexture; frame = item.cartFrame; }
+                    spriteBatch.Draw(strip, item.position, new Rectangle(frame * 252, 0, 252, 212), item.color, item.rotation, item.origin, item.scale,
+                        item.direction == "Left" ? SpriteEffects.FlipHorizontally : SpriteEffects.None, 0);
+                }
+                foreach (Impact item in myImpactList) spriteBatch.Draw(impactTexture, item.position, null, item.color, item.rotation, item.origin, item.scale, SpriteEffects.None, 0);
+                spriteBatch.End();
+            }
+
+            spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.NonPremultiplied);
+            if (GameState == "Game")
+            {
+                spriteBatch.Draw(blockTexture, GraphicsDevice.Viewport.Bounds, curtainColor);
+                spriteBatch.DrawString(font, "Level " + level, new Vector2(20, 10), Color.White);
+                if (players > 1) spriteBatch.DrawString(font, winsText(), new Vector2(20, 40), Color.White);
+            }
+            if (GameState == "Titlescreen")
+            {
+                drawCentered("StickMan", 120);
+                drawCentered("Players: " + players, 200);
+                drawCentered("Left/Right to choose, Enter or Start to play", 260);
+            }
+            if (GameState == "TrialScreen")
+            {
+                drawCentered("The trial has ended", 160);
+                drawCentered("Enter or Start for the title", 260);
+            }
+            if (GameState == "Endscreen")
+            {
+                drawCentered("You have won the game!", 160);
+                if (players > 1) drawCentered(winsText(), 210);
+                drawCentered("Enter or Start for the title", 260);
+            }
+            spriteBatch.End();
+
+            base.Draw(gameTime);
+        }
+
+        void drawCentered(string text, float y)
+        {
+            spriteBatch.DrawString(font, text, new Vector2((GraphicsDevice.Viewport.Width - font.MeasureString(text).X) / 2, y), Color.White);
+        }
+
+        string winsText()
+        {
+            int[] wins = { player1win, player2win, player3win, player4win };
+            string text = "Wins";
+            for (int i = 0; i < players; i++) text += "   P" + (i + 1) + ": " + wins[i];
+            return text;
+        }
+
 
         /// <summary>
         /// Spawns an occasional cloud, moves every cloud left by its speed, runs its alpha and life
