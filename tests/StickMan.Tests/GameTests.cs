@@ -79,7 +79,11 @@ namespace StickMan.Tests
         {
             game.updateTitle(noPad, keys(Keys.Left));
             Assert.Equal(1, game.players);
-            startGame(2);
+            for (int i = 0; i < 5; i++) game.updateTitle(noPad, keys(Keys.Right));
+            Assert.Equal(4, game.players);
+            game.updateTitle(noPad, keys(Keys.Left));
+            game.updateTitle(noPad, keys(Keys.Left));
+            game.updateTitle(noPad, keys(Keys.Enter));
 
             Assert.Equal("Game", game.GameState);
             Assert.Equal(1, game.level);
@@ -200,9 +204,10 @@ namespace StickMan.Tests
             game.updateGame(noPad, noKeys);
             float offset = game.player1.position.X - sliding.position.X;
 
-            run(180, noKeys);
-            Assert.Equal("Left", sliding.moveDirection);
-            Assert.True(sliding.position.X < 1000);
+            for (int i = 0; i < 200 && sliding.moveDirection == "Right"; i++) game.updateGame(noPad, noKeys);
+            Assert.InRange(sliding.position.X, 1000, 1002);
+            for (int i = 0; i < 200 && sliding.moveDirection == "Left"; i++) game.updateGame(noPad, noKeys);
+            Assert.InRange(sliding.position.X, 498, 500);
             Assert.Equal(offset, game.player1.position.X - sliding.position.X);
             Assert.True(game.player1.grounded);
         }
@@ -221,6 +226,7 @@ namespace StickMan.Tests
         public void FloorSpikesKillAndThePlayerComesBackAtItsSpawnPoint()
         {
             startGame(1);
+            liftCurtain();
             buildLevel(30, game.createLevel30);
             // Level 30's floor spikes at (300, -75) stand on the row whose top is Y -50.
             place(game.player1, 300, -150);
@@ -228,8 +234,15 @@ namespace StickMan.Tests
             Assert.False(game.player1.isAlive);
             Assert.Single(game.myImpactList);
 
-            int updates = 0;
-            while (!game.player1.isAlive && updates++ < 200) game.updateGame(noPad, noKeys);
+            float lowest = 0;
+            for (int i = 0; i < 200 && !game.player1.isAlive; i++)
+            {
+                lowest = game.player1.position.Y;
+                game.updateGame(noPad, noKeys);
+            }
+            // It fell through the three rows below, touching nothing, to the bottom at Y 1500.
+            Assert.True(lowest > 1400);
+            Assert.True(game.player1.isAlive);
             Assert.Equal(game.player1.spawnPosition, game.player1.position);
         }
 
@@ -309,8 +322,14 @@ namespace StickMan.Tests
                 startGame(1);
                 buildLevel(30, game.createLevel30);
                 place(game.player1, game.door.position.X, game.door.position.Y);
+                game.player1win = 2;
                 run(2, noKeys);
                 Assert.Equal("Endscreen", game.GameState);
+
+                game.updateEndScreen(noPad, keys(Keys.Enter));
+                game.updateTitle(noPad, keys(Keys.Enter));
+                Assert.Equal(1, game.level);
+                Assert.Equal(0, game.player1win);
             }
             finally
             {
