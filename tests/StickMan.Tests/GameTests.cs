@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.GamerServices;
@@ -13,12 +14,13 @@ namespace StickMan.Tests
 {
     // Each test runs a real game, one at a time, in a window (under Xvfb where there is no
     // display): RunOneFrame loads everything, then the test calls the game's own methods. Games
-    // are not disposed, since MonoGame's sound does not come back once a game closes it.
+    // are kept, never disposed or finalized: MonoGame's sound does not come back once a game
+    // closes it.
     public class GameTests
     {
         static readonly GamePadState noPad = new GamePadState();
         static readonly KeyboardState noKeys = new KeyboardState();
-        static readonly System.Collections.Generic.List<Game1> games = new System.Collections.Generic.List<Game1>();
+        static readonly List<Game1> games = new List<Game1>();
         readonly Game1 game = new Game1();
 
         public GameTests()
