@@ -249,12 +249,7 @@ namespace StickMan
                     player.position.X = solid.position.X + (move > 0 ? -1 : 1) * (solid.origin.X + halfWidth);
 
             if (player.grounded && !solids().Any(solid => standsOn(player, solid.position, solid.origin)))
-            {
-                player.grounded = false;
-                player.action = "Jump";
-                player.jumpDirection = "Down";
-                player.fallSpeed = 0;
-            }
+                startFalling(player);
             if (player.grounded && (keys.IsKeyDown(Keys.Space) || keys.IsKeyDown(Keys.Up) || pad.IsButtonDown(Buttons.A)))
                 launch(player, jumpStrength);
 
@@ -265,11 +260,7 @@ namespace StickMan
                 {
                     player.position.Y -= player.jumpSpeed;
                     player.jumpSpeed -= gravity;
-                    if (player.jumpSpeed <= 0)
-                    {
-                        player.jumpDirection = "Down";
-                        player.fallSpeed = 0;
-                    }
+                    if (player.jumpSpeed <= 0) startFalling(player);
                 }
                 else
                 {
@@ -284,8 +275,7 @@ namespace StickMan
                         if (rising)
                         {
                             player.position.Y = solid.position.Y + solid.origin.Y + halfHeight;
-                            player.jumpDirection = "Down";
-                            player.fallSpeed = 0;
+                            startFalling(player);
                         }
                         else
                         {
@@ -339,11 +329,16 @@ namespace StickMan
         {
             player.position = player.spawnPosition;
             player.isAlive = true;
+            player.cartWheel = false;
+            startFalling(player);
+        }
+
+        void startFalling(Player player)
+        {
             player.grounded = false;
-            player.fallSpeed = 0;
             player.action = "Jump";
             player.jumpDirection = "Down";
-            player.cartWheel = false;
+            player.fallSpeed = 0;
         }
 
         /// <summary>
