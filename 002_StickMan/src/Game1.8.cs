@@ -334,27 +334,31 @@ namespace StickMan
         public void vibrate()
         {
             // Each call spends one tick of a player's vibeTime and reapplies that player's motor
-            // speeds to their own controller. A vibeTime of 30 therefore lasts 30 calls. Players
-            // at zero or below are skipped, and once a count reaches zero this method stops
-            // calling SetVibration for that pad.
+            // speeds to their own controller. A vibeTime of 30 therefore lasts 30 calls: the last
+            // one zeroes the speeds, which stops that pad's motors. Players at zero or below are
+            // skipped.
             if (player1.vibeTime > 0)
             {
                 player1.vibeTime--;
+                if (player1.vibeTime == 0) player1.vibeLeft = player1.vibeRight = 0;
                 GamePad.SetVibration(ControllingPlayer1, player1.vibeLeft, player1.vibeRight);
             }
             if (player2.vibeTime > 0)
             {
                 player2.vibeTime--;
+                if (player2.vibeTime == 0) player2.vibeLeft = player2.vibeRight = 0;
                 GamePad.SetVibration(ControllingPlayer2, player2.vibeLeft, player2.vibeRight);
             }
             if (player3.vibeTime > 0)
             {
                 player3.vibeTime--;
+                if (player3.vibeTime == 0) player3.vibeLeft = player3.vibeRight = 0;
                 GamePad.SetVibration(ControllingPlayer3, player3.vibeLeft, player3.vibeRight);
             }
             if (player4.vibeTime > 0)
             {
                 player4.vibeTime--;
+                if (player4.vibeTime == 0) player4.vibeLeft = player4.vibeRight = 0;
                 GamePad.SetVibration(ControllingPlayer4, player4.vibeLeft, player4.vibeRight);
             }
         }

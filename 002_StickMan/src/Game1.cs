@@ -511,7 +511,7 @@ namespace StickMan
             foreach (Cloud item in myCloudList)
             {
                 item.position.X -= item.speed;
-                if (item.color.A < 200) item.color.A += 1;
+                if (item.color.A < 200 && item.life >= 0) item.color.A += 1;
                 if (item.color.A == 200) item.life -= 1;
                 if (item.life < 0) item.color.A -= 1;
                 if (item.life < 0 && item.color.A < 5)
@@ -532,12 +532,10 @@ namespace StickMan
 
         public void createPlanets(int planetCount)
         {
-            // The loop starts at 1, so planetCount - 1 planets are added. For example, 10 adds 9,
-            // and 0 or 1 adds none.
-            for (int i = 1; i < planetCount; i++)
+            // One planet per count: 10 adds 10, and 0 adds none.
+            for (int i = 0; i < planetCount; i++)
             {
                 planet = new Planet();
-                planet.color.A = (byte)randomizer.Next(50, 255);
                 // Float division here: 1 to 15 gives a scale from 0.1 to 1.5.
                 planet.scale = randomizer.Next(1, 16) / 10.0f;
                 planet.position.X = randomizer.Next(-500, 2000);
@@ -558,6 +556,7 @@ namespace StickMan
                 if (colorIndex == 2) planet.color = Color.Orange;
                 if (colorIndex == 3) planet.color = Color.Green;
                 if (colorIndex == 4) planet.color = Color.Yellow;
+                planet.color.A = (byte)randomizer.Next(50, 255);
 
                 myPlanetList.Add(planet);
             }

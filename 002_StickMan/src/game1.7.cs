@@ -602,7 +602,7 @@ namespace StickMan
 
             electroBlock = new ElectroBlock();
             electroBlock.index = 4;
-            electroBlock.position = new Vector2(1200.0f, 0.0f);
+            electroBlock.position = new Vector2(1200.0f, 300.0f);
             myElectroBlockList.Add(electroBlock);
 
             electroBlock = new ElectroBlock();

@@ -72,7 +72,7 @@ namespace StickMan.Tests
             Assert.Equal("Titlescreen", game.GameState);
             Assert.All(game.FXpain, sound => Assert.NotNull(sound));
             Assert.NotNull(game.FXpowerUp);
-            Assert.Equal(19, game.myPlanetList.Count);
+            Assert.Equal(20, game.myPlanetList.Count);
             Assert.Equal(MediaState.Playing, game.videoPlayer.State);
         }
 
@@ -268,6 +268,18 @@ namespace StickMan.Tests
             Assert.True(game.player1.vibeTime > 0);
             Assert.Equal(0, game.player1win);
             Assert.Single(game.myImpactList);
+        }
+
+        [Fact]
+        public void LevelTwentyEightsMiddleBandHasNoHole()
+        {
+            startGame(1);
+            buildLevel(28, game.createLevel28);
+
+            // The middle band zigzags between Y 400 and 300 from X -100 to 1300, and no electro
+            // block lies on another.
+            Assert.Equal(15, game.myElectroBlockList.Count(item => item.position.Y == 300 || item.position.Y == 400));
+            Assert.Equal(game.myElectroBlockList.Count, game.myElectroBlockList.Select(item => item.position).Distinct().Count());
         }
 
         [Fact]
