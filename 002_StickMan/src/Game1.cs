@@ -215,7 +215,7 @@ namespace StickMan
         /// <summary>
         /// Moves one playing player by its pad and keyboard: running, jumping, falling, landing
         /// on and bumping into blocks, and death on a live electro block or below the level. A
-        /// dead player touches nothing and falls until it stands again below the level.
+        /// dead player touches nothing and falls; once below the level it respawns.
         /// </summary>
         public void updatePlayer(Player player, GamePadState pad, KeyboardState keys)
         {
