@@ -268,6 +268,11 @@ namespace StickMan.Tests
             Assert.True(game.player1.vibeTime > 0);
             Assert.Equal(0, game.player1win);
             Assert.Single(game.myImpactList);
+
+            // The motors stop once vibeTime runs out.
+            run(30, noKeys);
+            Assert.Equal(0, game.player1.vibeTime);
+            Assert.True(game.player1.vibeLeft == 0 && game.player1.vibeRight == 0);
         }
 
         [Fact]
