@@ -643,7 +643,8 @@ namespace StickMan {
         }
 
 
-        public void createLevel15() {
+        public void createLevel15()
+        {
             // A plain floor of large blocks at Y 500 from X -400 to 1700: the players spawn at the
             // left end and the door stands at the right end.
             player1.spawnPosition = new Vector2(-350, 400);
@@ -655,7 +656,8 @@ namespace StickMan {
             player4.spawnPosition.X = player1.spawnPosition.X - 50;
             door.position = new Vector2(1500, 400);
 
-            for (int x = -400; x <= 1700; x += 300) {
+            for (int x = -400; x <= 1700; x += 300)
+            {
                 largeBlock = new LargeBlock();
                 largeBlock.position = new Vector2(x, 500);
                 largeBlock.color = Color.Gold;
@@ -663,7 +665,8 @@ namespace StickMan {
             }
         }
 
-        public void createLevel16() {
+        public void createLevel16()
+        {
             // The same floor as level 15, walked the other way: spawn at the right end, door at
             // the left end.
             player1.spawnPosition = new Vector2(1600, 400);
@@ -675,7 +678,8 @@ namespace StickMan {
             player4.spawnPosition.X = player1.spawnPosition.X - 50;
             door.position = new Vector2(-300, 400);
 
-            for (int x = -400; x <= 1700; x += 300) {
+            for (int x = -400; x <= 1700; x += 300)
+            {
                 largeBlock = new LargeBlock();
                 largeBlock.position = new Vector2(x, 500);
                 largeBlock.color = Color.Plum;
