@@ -575,10 +575,9 @@ namespace StickMan
                 // through the backdrop instead of drifting off.
                 if (item.position.X > 2200f) item.position.X = -900f;
                 if (item.position.X < -900f) item.position.X = 2200f;
-                // The vertical band runs from -600 to 1200 (600 + 600), with the same wrap to the
-                // opposite edge.
-                if (item.position.Y > 600f + 600f) item.position.Y = -600f;
-                if (item.position.Y < -600f) item.position.Y = 600f + 600f;
+                // The vertical band runs from -600 to 1200, with the same wrap to the opposite edge.
+                if (item.position.Y > 1200f) item.position.Y = -600f;
+                if (item.position.Y < -600f) item.position.Y = 1200f;
             }
 
             foreach (Planet item in myPlanetDeleteList)
@@ -1166,7 +1165,7 @@ namespace StickMan
         {
             // Player 1 spawns at (-350, 400). Player 2 stands 25 to the left, player 3 25 to the
             // right and player 4 50 to the left, all on the same row.
-            player1.spawnPosition = new Vector2(-650 + 300, 100 + 300);
+            player1.spawnPosition = new Vector2(-350, 400);
             player2.spawnPosition.Y = player1.spawnPosition.Y;
             player2.spawnPosition.X = player1.spawnPosition.X - 25;
             player3.spawnPosition.Y = player1.spawnPosition.Y;
@@ -1175,49 +1174,49 @@ namespace StickMan
             player4.spawnPosition.X = player1.spawnPosition.X - 50;
 
             // The door is at (1500, 400), the same height as the spawn row.
-            door.position = new Vector2(2000 - 500, 100 + 300);
+            door.position = new Vector2(1500, 400);
 
             #region TOP FLOOR
 
             // Eight large blocks at Y 500, spaced 300 apart from X -400 to 1700, alternate
             // YellowGreen and Yellow. They sit 100 below the spawn and door row.
             largeBlock = new LargeBlock();
-            largeBlock.position = new Vector2(-700 + 300, 200 + 300);
+            largeBlock.position = new Vector2(-400, 500);
             largeBlock.color = Color.YellowGreen;
             myLargeBlockList.Add(largeBlock);
 
             largeBlock = new LargeBlock();
-            largeBlock.position = new Vector2(-400 + 300, 200 + 300);
+            largeBlock.position = new Vector2(-100, 500);
             largeBlock.color = Color.Yellow;
             myLargeBlockList.Add(largeBlock);
 
             largeBlock = new LargeBlock();
-            largeBlock.position = new Vector2(-100 + 300, 200 + 300);
+            largeBlock.position = new Vector2(200, 500);
             largeBlock.color = Color.YellowGreen;
             myLargeBlockList.Add(largeBlock);
 
             largeBlock = new LargeBlock();
-            largeBlock.position = new Vector2(200 + 300, 200 + 300);
+            largeBlock.position = new Vector2(500, 500);
             largeBlock.color = Color.Yellow;
             myLargeBlockList.Add(largeBlock);
 
             largeBlock = new LargeBlock();
-            largeBlock.position = new Vector2(500 + 300, 200 + 300);
+            largeBlock.position = new Vector2(800, 500);
             largeBlock.color = Color.YellowGreen;
             myLargeBlockList.Add(largeBlock);
 
             largeBlock = new LargeBlock();
-            largeBlock.position = new Vector2(800 + 300, 200 + 300);
+            largeBlock.position = new Vector2(1100, 500);
             largeBlock.color = Color.Yellow;
             myLargeBlockList.Add(largeBlock);
 
             largeBlock = new LargeBlock();
-            largeBlock.position = new Vector2(1100 + 300, 200 + 300);
+            largeBlock.position = new Vector2(1400, 500);
             largeBlock.color = Color.YellowGreen;
             myLargeBlockList.Add(largeBlock);
 
             largeBlock = new LargeBlock();
-            largeBlock.position = new Vector2(1400 + 300, 200 + 300);
+            largeBlock.position = new Vector2(1700, 500);
             largeBlock.color = Color.Yellow;
             myLargeBlockList.Add(largeBlock);
             #endregion
