@@ -494,8 +494,7 @@ namespace StickMan
         public void updateClouds()
         {
             // Next(1, 1000) returns 1 to 999, so a new cloud appears on about one call in 999.
-            int cloudChance = randomizer.Next(1, 1000);
-            if (cloudChance == 1)
+            if (randomizer.Next(1, 1000) == 1)
             {
                 cloud = new Cloud();
                 cloud.position.X = randomizer.Next(-1000, 2000);
@@ -543,10 +542,8 @@ namespace StickMan
 
                 // Next(-80, 80) gives -80 to 79, so each axis moves between -0.8 and 0.79 units
                 // per update.
-                float xSpeed = (float)randomizer.Next(-80, 80) / 100.0f;
-                float ySpeed = (float)randomizer.Next(-80, 80) / 100.0f;
-
-                planet.speed = new Vector2(xSpeed, ySpeed);
+                planet.speed.X = randomizer.Next(-80, 80) / 100.0f;
+                planet.speed.Y = randomizer.Next(-80, 80) / 100.0f;
 
                 // Next(0, 5) yields 0 to 4, so exactly one of the five colors below is always
                 // applied.
